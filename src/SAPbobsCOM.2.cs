@@ -188,6 +188,129 @@ namespace SAPbobsCOM
 		wcnsWebClientNotificationParams
 	}
 
+	[ComImport, Guid("C292DA42-8435-444E-AB00-7005F91C07E3")]
+	public interface IWebClientNotification
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport, Guid("C292DA42-8435-444E-AB00-7005F91C07E3"), CoClass(typeof(WebClientNotificationClass))]
+	public interface WebClientNotification : IWebClientNotification
+	{
+	}
+
+	[ComImport, Guid("356AE9AB-35C6-4C77-91CF-D630E41B031F")]
+	public interface IWebClientNotificationParams
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport, Guid("356AE9AB-35C6-4C77-91CF-D630E41B031F"), CoClass(typeof(WebClientNotificationParamsClass))]
+	public interface WebClientNotificationParams : IWebClientNotificationParams
+	{
+	}
+
+	[ComImport, Guid("44240AFB-2968-47E1-BAC6-10B95DABF120")]
+	public interface IWebClientNotificationParamsCollection : System.Collections.IEnumerable
+	{
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new System.Collections.IEnumerator GetEnumerator();
+
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientNotificationParams Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientNotificationParams Add();
+
+		[DispId(3)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[ComImport, Guid("44240AFB-2968-47E1-BAC6-10B95DABF120"), CoClass(typeof(WebClientNotificationParamsCollectionClass))]
+	public interface WebClientNotificationParamsCollection : IWebClientNotificationParamsCollection
+	{
+	}
+
+	[ComImport, Guid("43804ADA-25CE-4EA6-91F2-B6BCE3ED6670")]
+	public interface IWebClientNotificationService
+	{
+		[DispId(1)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterface([In] WebClientNotificationServiceDataInterfaces enumMSDI);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+
+		[DispId(10)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientNotification Get([In][MarshalAs(UnmanagedType.Interface)] WebClientNotificationParams pIWebClientNotificationParams);
+
+		[DispId(11)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientNotificationParams Add([In][MarshalAs(UnmanagedType.Interface)] WebClientNotification pIWebClientNotification);
+
+		[DispId(12)]
+		void Update([In][MarshalAs(UnmanagedType.Interface)] WebClientNotification pIWebClientNotification);
+
+		[DispId(13)]
+		void Delete([In][MarshalAs(UnmanagedType.Interface)] WebClientNotificationParams pIWebClientNotificationParams);
+
+		[DispId(14)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientNotificationParamsCollection GetList();
+	}
+
+	[ComImport, Guid("43804ADA-25CE-4EA6-91F2-B6BCE3ED6670"), CoClass(typeof(WebClientNotificationServiceClass))]
+	public interface WebClientNotificationService : IWebClientNotificationService
+	{
+	}
+
 	[ComImport, Guid("BD2D9105-216C-449C-AF65-422215CA7A79"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	public class WebClientPreferenceClass : IWebClientPreference, WebClientPreference
 	{
@@ -336,6 +459,129 @@ namespace SAPbobsCOM
 		wcpsWebClientPreferenceParams
 	}
 
+	[ComImport, Guid("65C2B2DA-71D5-4C0E-B570-35C529E8FC1A")]
+	public interface IWebClientPreference
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport, Guid("65C2B2DA-71D5-4C0E-B570-35C529E8FC1A"), CoClass(typeof(WebClientPreferenceClass))]
+	public interface WebClientPreference : IWebClientPreference
+	{
+	}
+
+	[ComImport, Guid("622DE858-07A5-43B8-81A6-B4642ED864A0")]
+	public interface IWebClientPreferenceParams
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport, Guid("622DE858-07A5-43B8-81A6-B4642ED864A0"), CoClass(typeof(WebClientPreferenceParamsClass))]
+	public interface WebClientPreferenceParams : IWebClientPreferenceParams
+	{
+	}
+
+	[ComImport, Guid("25BD8CCE-D68B-4F7F-965F-07F65F9F9EF5")]
+	public interface IWebClientPreferenceParamsCollection : System.Collections.IEnumerable
+	{
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new System.Collections.IEnumerator GetEnumerator();
+
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientPreferenceParams Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientPreferenceParams Add();
+
+		[DispId(3)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[ComImport, Guid("25BD8CCE-D68B-4F7F-965F-07F65F9F9EF5"), CoClass(typeof(WebClientPreferenceParamsCollectionClass))]
+	public interface WebClientPreferenceParamsCollection : IWebClientPreferenceParamsCollection
+	{
+	}
+
+	[ComImport, Guid("09681328-4F59-4562-82B6-CF275E4CFCB4")]
+	public interface IWebClientPreferenceService
+	{
+		[DispId(1)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterface([In] WebClientPreferenceServiceDataInterfaces enumMSDI);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+
+		[DispId(10)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientPreference Get([In][MarshalAs(UnmanagedType.Interface)] WebClientPreferenceParams pIWebClientPreferenceParams);
+
+		[DispId(11)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientPreferenceParams Add([In][MarshalAs(UnmanagedType.Interface)] WebClientPreference pIWebClientPreference);
+
+		[DispId(12)]
+		void Update([In][MarshalAs(UnmanagedType.Interface)] WebClientPreference pIWebClientPreference);
+
+		[DispId(13)]
+		void Delete([In][MarshalAs(UnmanagedType.Interface)] WebClientPreferenceParams pIWebClientPreferenceParams);
+
+		[DispId(14)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientPreferenceParamsCollection GetList();
+	}
+
+	[ComImport, Guid("09681328-4F59-4562-82B6-CF275E4CFCB4"), CoClass(typeof(WebClientPreferenceServiceClass))]
+	public interface WebClientPreferenceService : IWebClientPreferenceService
+	{
+	}
+
 	/// <summary>
 	/// Attribute order here differs from the other classes, but attribute order has no effect. Only
 	/// the values matter for COM binding.
@@ -394,5 +640,57 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(5)]
 		public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+	}
+
+	[ComImport, Guid("CAB0CCDD-B5FD-4B3E-AB27-B0BF2C8853D4")]
+	public interface IWebClientRecentActivity
+	{
+		[DispId(1)]
+		void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+
+		[DispId(5)]
+		void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+	}
+
+	[ComImport, Guid("CAB0CCDD-B5FD-4B3E-AB27-B0BF2C8853D4"), CoClass(typeof(WebClientRecentActivityClass))]
+	public interface WebClientRecentActivity : IWebClientRecentActivity
+	{
+	}
+
+	[ComImport, Guid("B105180F-2663-4E9C-A477-8DB7E3015DD4")]
+	public interface IWebClientRecentActivityParams
+	{
+		[DispId(1)]
+		void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[DispId(3)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+
+		[DispId(5)]
+		void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+	}
+
+	[ComImport, Guid("B105180F-2663-4E9C-A477-8DB7E3015DD4"), CoClass(typeof(WebClientRecentActivityParamsClass))]
+	public interface WebClientRecentActivityParams : IWebClientRecentActivityParams
+	{
 	}
 }

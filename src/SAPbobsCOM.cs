@@ -387,4 +387,314 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[ComImport]
+	[Guid("5FC17028-52BB-4832-9FCC-ACA7714ED650")]
+	public interface IEDFEntriesCollection : IEnumerable
+	{
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new IEnumerator GetEnumerator();
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		EDFEntry Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		EDFEntry Add();
+		[DispId(3)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[ComImport]
+	[Guid("5FC17028-52BB-4832-9FCC-ACA7714ED650")]
+	[CoClass(typeof(EDFEntriesCollectionClass))]
+	public interface EDFEntriesCollection : IEDFEntriesCollection
+	{
+	}
+
+	[ComImport]
+	[Guid("608E2796-6AEB-4806-B75C-342F4F81F701")]
+	public interface IEDFEntryAddLogInputParams
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("608E2796-6AEB-4806-B75C-342F4F81F701")]
+	[CoClass(typeof(EDFEntryAddLogInputParamsClass))]
+	public interface EDFEntryAddLogInputParams : IEDFEntryAddLogInputParams
+	{
+	}
+
+	[ComImport]
+	[Guid("40D3CF0C-CF7D-439E-8765-56DB3CED11A7")]
+	public interface IEDFEntry
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("40D3CF0C-CF7D-439E-8765-56DB3CED11A7")]
+	[CoClass(typeof(EDFEntryClass))]
+	public interface EDFEntry : IEDFEntry
+	{
+	}
+
+	[ComImport]
+	[Guid("1DCD8C09-8267-4F0C-891A-560977104177")]
+	public interface IEDFEntryInputParams
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("1DCD8C09-8267-4F0C-891A-560977104177")]
+	[CoClass(typeof(EDFEntryInputParamsClass))]
+	public interface EDFEntryInputParams : IEDFEntryInputParams
+	{
+	}
+
+	[ComImport]
+	[Guid("357E17ED-A44E-4D21-96FE-090A17B41C41")]
+	public interface IEDFEntryListInputParams
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("357E17ED-A44E-4D21-96FE-090A17B41C41")]
+	[CoClass(typeof(EDFEntryListInputParamsClass))]
+	public interface EDFEntryListInputParams : IEDFEntryListInputParams
+	{
+	}
+
+	[ComImport]
+	[Guid("A4E09E20-7CB5-41FA-BD11-3B724FDAEC7D")]
+	public interface IEDFEntryLog
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("A4E09E20-7CB5-41FA-BD11-3B724FDAEC7D")]
+	[CoClass(typeof(EDFEntryLogClass))]
+	public interface EDFEntryLog : IEDFEntryLog
+	{
+	}
+
+	[ComImport]
+	[Guid("E178769C-A0D7-40EA-890A-588B6E27F5A3")]
+	public interface IEDFEntryLogInputParams
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("E178769C-A0D7-40EA-890A-588B6E27F5A3")]
+	[CoClass(typeof(EDFEntryLogInputParamsClass))]
+	public interface EDFEntryLogInputParams : IEDFEntryLogInputParams
+	{
+	}
+
+	[ComImport]
+	[Guid("FA698F2F-0473-4DF8-BCFD-A6AF7772B662")]
+	public interface IEDFEntryLogsCollection : IEnumerable
+	{
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new IEnumerator GetEnumerator();
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		EDFEntryLog Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		EDFEntryLog Add();
+		[DispId(3)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[ComImport]
+	[Guid("FA698F2F-0473-4DF8-BCFD-A6AF7772B662")]
+	[CoClass(typeof(EDFEntryLogsCollectionClass))]
+	public interface EDFEntryLogsCollection : IEDFEntryLogsCollection
+	{
+	}
+
+	[ComImport]
+	[Guid("F202A8A6-7C6B-4C84-9E9B-D44D7378FB60")]
+	public interface IEDFImportEntry
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[DispId(3)]
+		string GetXMLSchema();
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("F202A8A6-7C6B-4C84-9E9B-D44D7378FB60")]
+	[CoClass(typeof(EDFImportEntryClass))]
+	public interface EDFImportEntry : IEDFImportEntry
+	{
+	}
+
+	[ComImport]
+	[Guid("74D66BDA-0294-49BA-9788-C17E4F960B74")]
+	public interface IEDFMapping
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("74D66BDA-0294-49BA-9788-C17E4F960B74")]
+	[CoClass(typeof(EDFMappingClass))]
+	public interface EDFMapping : IEDFMapping
+	{
+	}
+
+	[ComImport]
+	[Guid("9A823FBB-89F5-455D-AD93-2D022869937B")]
+	public interface IEDFMappingInputParams
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("9A823FBB-89F5-455D-AD93-2D022869937B")]
+	[CoClass(typeof(EDFMappingInputParamsClass))]
+	public interface EDFMappingInputParams : IEDFMappingInputParams
+	{
+	}
+
+	[ComImport]
+	[Guid("767CD73C-5F32-40D0-8D07-FCD010D0794D")]
+	public interface IEDFProtocol
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("767CD73C-5F32-40D0-8D07-FCD010D0794D")]
+	[CoClass(typeof(EDFProtocolClass))]
+	public interface EDFProtocol : IEDFProtocol
+	{
+	}
 }
