@@ -38,7 +38,7 @@ namespace Stubs
 		{
 			items.Clear();
 			foreach (XElement child in element.Elements())
-				((TStub)Add()).FromXMLString(child.ToString(SaveOptions.DisableFormatting));
+				((TStub)Add()).Read(child);
 		}
 
 		internal override string Declarations

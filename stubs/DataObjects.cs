@@ -24,12 +24,22 @@ namespace Stubs
 			Data = element;
 		}
 
-		public void FromXMLString(string bstrXML)
+		internal static XElement Parse(string xml)
 		{
-			XElement element = XElement.Parse(bstrXML, LoadOptions.PreserveWhitespace);
+			return XElement.Parse(xml, LoadOptions.PreserveWhitespace);
+		}
+
+		// Takes the element as this object's data, refusing one of another name.
+		internal void Read(XElement element)
+		{
 			if (element.Name != Name)
 				throw new ArgumentException($"expected <{Name}>, got <{element.Name}>");
 			Load(element);
+		}
+
+		public void FromXMLString(string bstrXML)
+		{
+			Read(Parse(bstrXML));
 		}
 
 		public void FromXMLFile(string bstrFileName)

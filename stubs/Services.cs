@@ -50,11 +50,11 @@ namespace Stubs
 
 		public object GetDataInterfaceFromXMLString(string bstrXMLString)
 		{
-			string root = XElement.Parse(bstrXMLString).Name.LocalName;
-			XmlObject result = Kinds().FirstOrDefault(kind => kind.Name == root);
+			XElement element = XmlObject.Parse(bstrXMLString);
+			XmlObject result = Kinds().FirstOrDefault(kind => kind.Name == element.Name);
 			if (result == null)
-				throw new ArgumentException($"<{root}> is not a data interface of this service");
-			result.FromXMLString(bstrXMLString);
+				throw new ArgumentException($"<{element.Name}> is not a data interface of this service");
+			result.Read(element);
 			return result;
 		}
 
